@@ -1,0 +1,88 @@
+namespace ConceptComTimeSurvey
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    internal sealed partial class __cptTimeSurveyQty_EventProvider : __cptTimeSurveyQty_Event, IDisposable
+    {
+        /// <summary>Riferimento in cache al punto di connessione</summary>
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        /// <summary>Riferimento in cache a tutte le classi helper</summary>
+        private ArrayList m_aEventSinkHelpers;
+
+        /// <summary>Riferimento alla connessione sorgente eventi corrente</summary>
+        private IConnectionPoint m_ConnectionPoint;
+
+        public __cptTimeSurveyQty_EventProvider(object RCW)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) RCW;
+        }
+
+        public void Dispose()
+        {
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+
+        private void Init()
+        {
+            IConnectionPoint ppCP = null;
+            Guid riid = new Guid(new byte[] { 
+                0x22, 0x71, 0x9d, 0x54, 0x90, 0x2d, 190, 0x41, 0xb6, 0x60, 0x58, 0xb5, 0x8b, 0xa5, 100, 0x9d
+             });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
+            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler handler)
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __cptTimeSurveyQty_SinkHelper item = new __cptTimeSurveyQty_SinkHelper();
+                int pdwCookie = 0;
+                this.m_ConnectionPoint.Advise(item, out pdwCookie);
+                item.m_dwCookie = pdwCookie;
+                item.m_ChangeRilRightDelegate = handler;
+                this.m_aEventSinkHelpers.Add(item);
+            }
+        }
+
+        public void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler handler)
+        {
+            lock (this)
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_ChangeRilRightDelegate != null) && helper.m_ChangeRilRightDelegate.Equals(handler))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+    }
+}
