@@ -544,7 +544,7 @@ namespace WelraVan {
         }
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -571,6 +571,17 @@ namespace WelraVan {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         void DialogClose();
+    }
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    public interface __xnDialogs_Event
+    {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
     }
     
     [Guid("ee16dbee-d1fb-4b11-b0de-d3fb510fae6a")]
@@ -783,7 +794,7 @@ namespace WelraVan {
         }
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -792,5 +803,10 @@ namespace WelraVan {
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         void OnTimer();
+    }
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
     }
 }

@@ -1,0 +1,7 @@
+namespace ConceptComTimeSurvey
+{
+    public enum xn_eWriteAndCheckRollBacks
+    {
+        eRollBackOnError
+    }
+}
