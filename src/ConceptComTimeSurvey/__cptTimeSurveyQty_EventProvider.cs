@@ -31,12 +31,8 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            IConnectionPoint ppCP = null;
-            Guid riid = new Guid(new byte[] { 
-                0x22, 0x71, 0x9d, 0x54, 0x90, 0x2d, 190, 0x41, 0xb6, 0x60, 0x58, 0xb5, 0x8b, 0xa5, 100, 0x9d
-             });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            Guid riid = typeof(__cptTimeSurveyQty).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -127,26 +127,8 @@ namespace WelraVan {
         
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid eventSetGuid = new System.Guid(new byte[] {
-                        25,
-                        51,
-                        150,
-                        64,
-                        14,
-                        42,
-                        211,
-                        67,
-                        182,
-                        49,
-                        132,
-                        216,
-                        93,
-                        44,
-                        59,
-                        245});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventSetGuid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid eventSetGuid = typeof(__xnDialogs).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventSetGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_WMCommand(__xnDialogs_WMCommandEventHandler handler)
@@ -707,26 +689,8 @@ namespace WelraVan {
         
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid eventSetGuid = new System.Guid(new byte[] {
-                        89,
-                        173,
-                        138,
-                        97,
-                        217,
-                        9,
-                        130,
-                        70,
-                        142,
-                        34,
-                        228,
-                        141,
-                        236,
-                        90,
-                        52,
-                        165});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventSetGuid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid eventSetGuid = typeof(__xnTimer).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventSetGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnTimer(__xnTimer_OnTimerEventHandler handler)
