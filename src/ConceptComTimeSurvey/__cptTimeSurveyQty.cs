@@ -4,7 +4,7 @@ namespace ConceptComTimeSurvey
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1090), Guid("549D7122-2D90-41BE-B660-58B58BA5649D")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("549D7122-2D90-41BE-B660-58B58BA5649D")]
     public interface __cptTimeSurveyQty
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

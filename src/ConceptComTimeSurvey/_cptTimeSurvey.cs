@@ -4,7 +4,7 @@ namespace ConceptComTimeSurvey
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x10d0), ComConversionLoss, Guid("97EC3EE0-1C84-4B68-9063-1B065DD84C5A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComConversionLoss, Guid("97EC3EE0-1C84-4B68-9063-1B065DD84C5A")]
     public interface _cptTimeSurvey
     {
         [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]

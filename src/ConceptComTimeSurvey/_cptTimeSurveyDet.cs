@@ -4,7 +4,7 @@ namespace ConceptComTimeSurvey
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("6DF2210F-4426-4390-9BA8-2786DB7CAC31"), TypeLibType(0x10d0)]
+    [ComImport, Guid("6DF2210F-4426-4390-9BA8-2786DB7CAC31"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyDet
     {
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace ConceptComTimeSurvey
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F2F0785D-E19E-44FC-B9A9-F65DF7BC723B"), TypeLibType(0x10d0)]
+    [ComImport, Guid("F2F0785D-E19E-44FC-B9A9-F65DF7BC723B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyDets
     {
         [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace ConceptComTimeSurvey
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3A7CC321-520A-461B-9E82-A7CECA66664B"), TypeLibType(0x10d0)]
+    [ComImport, Guid("3A7CC321-520A-461B-9E82-A7CECA66664B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyObj
     {
         [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]

@@ -4,7 +4,7 @@ namespace ConceptComTimeSurvey
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x10d0), Guid("57DC07B9-E6EF-47B9-9C64-27FF98E1E2EC"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("57DC07B9-E6EF-47B9-9C64-27FF98E1E2EC"), ComImport]
     public interface _cptTimeSurveyQty
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000a)]
